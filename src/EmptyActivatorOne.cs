@@ -1,0 +1,8 @@
+/*
+ * Has no members: it registers no native slots and behaves exactly like ObjectFactory.
+ */
+namespace UnityEngine.Internal.Types;
+
+public sealed class EmptyActivatorOne : ObjectFactory
+{
+}

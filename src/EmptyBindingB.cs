@@ -1,0 +1,12 @@
+/*
+ * Constructor registers no table slots; the class overrides no factory method.
+ */
+namespace UnityEngine.Internal.Types
+{
+	public sealed class EmptyBindingB : ObjectFactory
+	{
+		public EmptyBindingB()
+		{
+		}
+	}
+}

@@ -1,0 +1,12 @@
+/*
+ * Adds no table slots and overrides no ObjectFactory method.
+ */
+namespace UnityEngine.Internal.Types
+{   
+    public unsafe sealed class NavMeshBuildTypeInfo : ObjectFactory
+    {
+        public NavMeshBuildTypeInfo()
+        {
+        }
+    }
+}

@@ -1,0 +1,28 @@
+/*
+ * Returns a boxed default NavMeshLinkData from both factory methods, ignores all arguments and
+ * registers no callback slots.
+ */
+using System;
+
+namespace UnityEngine.Internal.Types
+{   
+    public sealed class NavMeshLinkDataTypeInfo : ObjectFactory
+    {
+        public NavMeshLinkDataTypeInfo()
+        {
+        }
+        
+        public override object CreateInstance(nuint argument0)
+        {
+            return default(global::UnityEngine.AI.NavMeshLinkData);
+        }
+
+        /// <summary>
+        /// No constructor runs and argument1 is not read.
+        /// </summary>
+        public override unsafe object CreateInstanceAndInvokeDefaultConstructor(nuint argument0, long* argument1)
+        {
+            return default(global::UnityEngine.AI.NavMeshLinkData);
+        }
+    }
+}

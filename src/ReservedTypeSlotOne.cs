@@ -1,0 +1,12 @@
+/*
+ * Constructing this binding writes no table slots and overrides no create method.
+ */
+namespace UnityEngine.Internal.Types
+{
+    public sealed class ReservedTypeSlotOne : NativeBindingBase
+    {
+        public ReservedTypeSlotOne()
+        {
+        }
+    }
+}

@@ -8,7 +8,7 @@ using Object = UnityEngine.Object;
 
 namespace UnityEngine.Internal.Types
 {
-    public sealed class RendererExtensionsFactory : NativeBindingBase
+    public sealed class RendererExtensionsFactory : ObjectFactory
     {
         public unsafe RendererExtensionsFactory()
         {

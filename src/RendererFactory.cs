@@ -11,7 +11,7 @@ using Object = UnityEngine.Object;
 
 namespace UnityEngine.Internal.Types
 {
-    public sealed class RendererFactory : NativeBindingBase
+    public sealed class RendererFactory : ObjectFactory
     {
         /// <summary>
         /// Writes 59 entry points, one per slot, and consecutive offsets differ by 56 bytes:

@@ -3,7 +3,7 @@
  */
 namespace UnityEngine.Internal.Types
 {
-    public sealed class ReservedTypeSlotOne : NativeBindingBase
+    public sealed class ReservedTypeSlotOne : ObjectFactory
     {
         public ReservedTypeSlotOne()
         {

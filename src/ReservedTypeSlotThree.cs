@@ -3,7 +3,7 @@
  */
 namespace UnityEngine.Internal.Types
 {
-    public sealed class ReservedTypeSlotThree : NativeBindingBase
+    public sealed class ReservedTypeSlotThree : ObjectFactory
     {
         public ReservedTypeSlotThree()
         {

@@ -3,7 +3,7 @@
  */
 namespace UnityEngine.Internal.Types
 {
-    public sealed class ReservedTypeSlotTwo : NativeBindingBase
+    public sealed class ReservedTypeSlotTwo : ObjectFactory
     {
         public ReservedTypeSlotTwo()
         {

@@ -8,7 +8,7 @@ using Object = UnityEngine.Object;
 
 namespace UnityEngine.Internal.Types
 {
-    public sealed class ResolutionFactory : NativeBindingBase
+    public sealed class ResolutionFactory : ObjectFactory
     {
         public ResolutionFactory()
         {

@@ -9,7 +9,7 @@ using Object = UnityEngine.Object;
 
 namespace UnityEngine.Internal.Types
 {
-    public sealed class ResourceRequestFactory : NativeBindingBase
+    public sealed class ResourceRequestFactory : ObjectFactory
     {
         public unsafe ResourceRequestFactory()
         {

@@ -9,7 +9,7 @@ using Object = UnityEngine.Object;
 
 namespace UnityEngine.Internal.Types
 {
-    public sealed class ResourcesFactory : NativeBindingBase
+    public sealed class ResourcesFactory : ObjectFactory
     {
         /// <summary>
         /// Offsets run from 1222208 to 1222712 in 56-byte steps, directly after ResourceRequest's

@@ -12,7 +12,7 @@ using Object = UnityEngine.Object;
 
 namespace UnityEngine.Internal.Types
 {
-    public sealed class RigidbodyFactory : NativeBindingBase
+    public sealed class RigidbodyFactory : ObjectFactory
     {
         /// <summary>
         /// Each write stores one static function, taking a long and a pointer to longs and

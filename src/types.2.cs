@@ -12,7 +12,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.Internal;
-using AOT;
 using UnityEngine.Scripting;
 
 namespace UnityEngine.Internal.Types

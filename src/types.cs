@@ -10,7 +10,6 @@
 using System;
 using UnityEngine;
 using UnityEngine.Internal;
-using AOT;
 using UnityEngine.Scripting;
 
 namespace UnityEngine.Internal.Types

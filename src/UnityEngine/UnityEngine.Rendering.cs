@@ -6,13 +6,11 @@
  * handle, to read or set a single setting or to start serialization, and each one takes its
  * arguments from a raw pointer.
  */
-using System.Runtime.InteropServices.WindowsRuntime;
 using System;
 using System.Runtime;
 using System.Runtime.CompilerServices;
 using System.Runtime.ConstrainedExecution;
 using System.Runtime.Versioning;
-using UnityEngineInternal;
 using WinRTBridge;
 namespace UnityEngine
 {
@@ -27,7 +25,7 @@ public sealed class GUISettings : IUnitySerializable
     public bool doubleClickSelectsWord { get { return m_DoubleClickSelectsWord; } set { m_DoubleClickSelectsWord = value; } }
     public bool tripleClickSelectsLine { get { return m_TripleClickSelectsLine; } set { m_TripleClickSelectsLine = value; } }
     public UnityEngine.Color cursorColor { get { return m_CursorColor; } set { m_CursorColor = value; } }
-    public float cursorFlashSpeed { set { m_CursorFlashSpeed = value; } }
+    public float cursorFlashSpeed { get { return m_CursorFlashSpeed; } set { m_CursorFlashSpeed = value; } }
     public UnityEngine.Color selectionColor { get { return m_SelectionColor; } set { m_SelectionColor = value; } }
     /// <summary>
     /// Reads the value from the engine through UnityEngineProxy.InternalCalls, not from any

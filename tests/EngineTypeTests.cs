@@ -74,6 +74,7 @@ public unsafe class EngineTypeTests
         var settings = new GUISettings();
         long handle = ObjectToGCHandle(settings);
         long* args = stackalloc long[2];
+        Assert.Equal(2f, GCHandleToObject(GUISettings.ExportGetCursorFlashSpeed(handle, args)));
         *(float*)args = 2.5f;
         Assert.Equal(-1, GUISettings.ExportSetCursorFlashSpeed(handle, args));
         Assert.Equal(2.5f, GCHandleToObject(GUISettings.ExportGetCursorFlashSpeed(handle, args)));

@@ -16,8 +16,9 @@ namespace UnityEngine
 {
 /// <summary>
 /// The public properties are thin wrappers over the m_ fields, so a value set through either path
-/// is what the serializers and Export methods see. The field initializers supply the defaults for
-/// an instance that is never deserialized.
+/// is what the serializers and Export methods see; only cursorFlashSpeed reads the engine's value
+/// while its field is negative. The field initializers supply the defaults for an instance that is
+/// never deserialized.
 /// </summary>
 [System.Serializable]
 public sealed class GUISettings : IUnitySerializable
@@ -25,7 +26,7 @@ public sealed class GUISettings : IUnitySerializable
     public bool doubleClickSelectsWord { get { return m_DoubleClickSelectsWord; } set { m_DoubleClickSelectsWord = value; } }
     public bool tripleClickSelectsLine { get { return m_TripleClickSelectsLine; } set { m_TripleClickSelectsLine = value; } }
     public UnityEngine.Color cursorColor { get { return m_CursorColor; } set { m_CursorColor = value; } }
-    public float cursorFlashSpeed { get { return m_CursorFlashSpeed; } set { m_CursorFlashSpeed = value; } }
+    public float cursorFlashSpeed { get { return m_CursorFlashSpeed >= 0f ? m_CursorFlashSpeed : Internal_GetCursorFlashSpeed(); } set { m_CursorFlashSpeed = value; } }
     public UnityEngine.Color selectionColor { get { return m_SelectionColor; } set { m_SelectionColor = value; } }
     /// <summary>
     /// Reads the value from the engine through UnityEngineProxy.InternalCalls, not from any
@@ -40,8 +41,9 @@ public sealed class GUISettings : IUnitySerializable
     [SerializeField]
     protected internal UnityEngine.Color m_CursorColor = Color.white;
     /// <summary>
-    /// Defaults to -1. ExportSetCursorFlashSpeed and deserialization can replace it with any float,
-    /// because no range is checked here.
+    /// Defaults to -1, which leaves the speed to the engine: a negative value makes cursorFlashSpeed
+    /// read Internal_GetCursorFlashSpeed. ExportSetCursorFlashSpeed and deserialization can replace
+    /// it with any float, because no range is checked here.
     /// </summary>
     [SerializeField]
     protected internal float m_CursorFlashSpeed = -1f;

@@ -3,10 +3,10 @@
  */
 namespace UnityEngine.Internal.Types
 {
-    public sealed class PlaceholderFactoryF : ObjectFactory
+    public sealed class MessageEventFactory : ObjectFactory
     {
-        public PlaceholderFactoryF()
+        public MessageEventFactory()
         {
         }
-    } // end of class: PlaceholderFactoryF
+    } // end of class: MessageEventFactory
 } // end of namespace: UnityEngine.Internal.Types

@@ -4,10 +4,10 @@
  */
 namespace UnityEngine.Internal.Types
 {
-    public sealed class PlaceholderFactoryH : ObjectFactory
+    public sealed class MessageTypeSubscribersFactory : ObjectFactory
     {
-        public PlaceholderFactoryH()
+        public MessageTypeSubscribersFactory()
         {
         }
-    } // end of class: PlaceholderFactoryH
+    } // end of class: MessageTypeSubscribersFactory
 } // end of namespace: UnityEngine.Internal.Types

@@ -3,10 +3,10 @@
  */
 namespace UnityEngine.Internal.Types
 {
-    public sealed class PlaceholderFactoryI : ObjectFactory
+    public sealed class PlayerConnectionEventFactory : ObjectFactory
     {
-        public PlaceholderFactoryI()
+        public PlayerConnectionEventFactory()
         {
         }
-    } // end of class: PlaceholderFactoryI
+    } // end of class: PlayerConnectionEventFactory
 } // end of namespace: UnityEngine.Internal.Types

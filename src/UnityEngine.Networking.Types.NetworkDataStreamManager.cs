@@ -3,10 +3,10 @@
  */
 namespace UnityEngine.Internal.Types
 {
-    public sealed class PlaceholderFactoryK : ObjectFactory
+    public sealed class NetworkDataStreamManagerFactory : ObjectFactory
     {
-        public PlaceholderFactoryK()
+        public NetworkDataStreamManagerFactory()
         {
         }
-    } // end of class: PlaceholderFactoryK
+    } // end of class: NetworkDataStreamManagerFactory
 } // end of namespace: UnityEngine.Internal.Types

@@ -3,10 +3,10 @@
  */
 namespace UnityEngine.Internal.Types
 {
-    public sealed class PlaceholderFactoryL : ObjectFactory
+    public sealed class NetworkIDFactory : ObjectFactory
     {
-        public PlaceholderFactoryL()
+        public NetworkIDFactory()
         {
         }
-    } // end of class: PlaceholderFactoryL
+    } // end of class: NetworkIDFactory
 } // end of namespace: UnityEngine.Internal.Types

@@ -3,10 +3,10 @@
  */
 namespace UnityEngine.Internal.Types
 {
-    public sealed class PlaceholderFactoryM : ObjectFactory
+    public sealed class NodeIDFactory : ObjectFactory
     {
-        public PlaceholderFactoryM()
+        public NodeIDFactory()
         {
         }
-    } // end of class: PlaceholderFactoryM
+    } // end of class: NodeIDFactory
 } // end of namespace: UnityEngine.Internal.Types

@@ -3,10 +3,10 @@
  */
 namespace UnityEngine.Internal.Types
 {
-    public sealed class PlaceholderFactoryR : ObjectFactory
+    public sealed class SamplerStateFactory : ObjectFactory
     {
-        public PlaceholderFactoryR()
+        public SamplerStateFactory()
         {
         }
-    } // end of class: PlaceholderFactoryR
+    } // end of class: SamplerStateFactory
 } // end of namespace: UnityEngine.Internal.Types

@@ -4,10 +4,10 @@
  */
 namespace UnityEngine.Internal.Types
 {
-    public sealed class PlaceholderFactoryS : ObjectFactory
+    public sealed class ThreadStatFactory : ObjectFactory
     {
-        public PlaceholderFactoryS()
+        public ThreadStatFactory()
         {
         }
-    } // end of class: PlaceholderFactoryS
+    } // end of class: ThreadStatFactory
 } // end of namespace: UnityEngine.Internal.Types

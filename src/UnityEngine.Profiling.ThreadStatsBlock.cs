@@ -3,10 +3,10 @@
  */
 namespace UnityEngine.Internal.Types
 {
-    public sealed class PlaceholderFactoryT : ObjectFactory
+    public sealed class ThreadStatsBlockFactory : ObjectFactory
     {
-        public PlaceholderFactoryT()
+        public ThreadStatsBlockFactory()
         {
         }
-    } // end of class: PlaceholderFactoryT
+    } // end of class: ThreadStatsBlockFactory
 } // end of namespace: UnityEngine.Internal.Types

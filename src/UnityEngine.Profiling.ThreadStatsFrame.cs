@@ -3,10 +3,10 @@
  */
 namespace UnityEngine.Internal.Types
 {
-    public sealed class PlaceholderFactoryU : ObjectFactory
+    public sealed class ThreadStatsFrameFactory : ObjectFactory
     {
-        public PlaceholderFactoryU()
+        public ThreadStatsFrameFactory()
         {
         }
-    } // end of class: PlaceholderFactoryU
+    } // end of class: ThreadStatsFrameFactory
 } // end of namespace: UnityEngine.Internal.Types

@@ -3,10 +3,10 @@
  */
 namespace UnityEngine.Internal.Types
 {
-    public sealed class PlaceholderFactoryV : ObjectFactory
+    public sealed class ProfilingCoreFunctionalityTestFactory : ObjectFactory
     {
-        public PlaceholderFactoryV()
+        public ProfilingCoreFunctionalityTestFactory()
         {
         }
-    } // end of class: PlaceholderFactoryV
+    } // end of class: ProfilingCoreFunctionalityTestFactory
 } // end of namespace: UnityEngine.Internal.Types

@@ -3,10 +3,10 @@
  */
 namespace UnityEngine.Internal.Types
 {
-    public sealed class PlaceholderFactoryW : ObjectFactory
+    public sealed class MarkerFlagsFactory : ObjectFactory
     {
-        public PlaceholderFactoryW()
+        public MarkerFlagsFactory()
         {
         }
-    } // end of class: PlaceholderFactoryW
+    } // end of class: MarkerFlagsFactory
 } // end of namespace: UnityEngine.Internal.Types

@@ -3,10 +3,10 @@
  */
 namespace UnityEngine.Internal.Types
 {
-    public sealed class PlaceholderFactoryX : ObjectFactory
+    public sealed class MarkerTypesFactory : ObjectFactory
     {
-        public PlaceholderFactoryX()
+        public MarkerTypesFactory()
         {
         }
-    } // end of class: PlaceholderFactoryX
+    } // end of class: MarkerTypesFactory
 } // end of namespace: UnityEngine.Internal.Types

@@ -3,10 +3,10 @@
  */
 namespace UnityEngine.Internal.Types
 {
-    public sealed class PlaceholderFactoryY : ObjectFactory
+    public sealed class MarkerMetadataFactory : ObjectFactory
     {
-        public PlaceholderFactoryY()
+        public MarkerMetadataFactory()
         {
         }
-    } // end of class: PlaceholderFactoryY
+    } // end of class: MarkerMetadataFactory
 } // end of namespace: UnityEngine.Internal.Types

@@ -3,10 +3,10 @@
  */
 namespace UnityEngine.Internal.Types
 {
-    public sealed class PlaceholderFactoryZ : ObjectFactory
+    public sealed class MarkerMetadataFlagsFactory : ObjectFactory
     {
-        public PlaceholderFactoryZ()
+        public MarkerMetadataFlagsFactory()
         {
         }
-    } // end of class: PlaceholderFactoryZ
+    } // end of class: MarkerMetadataFlagsFactory
 } // end of namespace: UnityEngine.Internal.Types

@@ -25,130 +25,130 @@ namespace UnityEngine.Internal.Types
         {
             // Offsets step by 56 bytes: 1088088 is 1088032 + 56, and the last write at 1094752 is
             // 1088032 + 120 × 56, which gives 121 slots. Each write fills only a pointer-sized
-            // value at the start of its 56-byte step. num is read once, so every write offsets
+            // value at the start of its 56-byte step. data is read once, so every write offsets
             // from the same base address.
-            nint num = NativeDataTable.data;
-            *(nint*)((byte*)num + 1088032) = (nint)(delegate*<long, long*, long>)(&Graphics.egf);
-            *(nint*)((byte*)num + 1088088) = (nint)(delegate*<long, long*, long>)(&Graphics.egg);
-            *(nint*)((byte*)num + 1088144) = (nint)(delegate*<long, long*, long>)(&Graphics.egh);
-            *(nint*)((byte*)num + 1088200) = (nint)(delegate*<long, long*, long>)(&Graphics.egi);
-            *(nint*)((byte*)num + 1088256) = (nint)(delegate*<long, long*, long>)(&Graphics.egj);
-            *(nint*)((byte*)num + 1088312) = (nint)(delegate*<long, long*, long>)(&Graphics.egk);
-            *(nint*)((byte*)num + 1088368) = (nint)(delegate*<long, long*, long>)(&Graphics.egl);
-            *(nint*)((byte*)num + 1088424) = (nint)(delegate*<long, long*, long>)(&Graphics.egm);
-            *(nint*)((byte*)num + 1088480) = (nint)(delegate*<long, long*, long>)(&Graphics.egn);
-            *(nint*)((byte*)num + 1088536) = (nint)(delegate*<long, long*, long>)(&Graphics.ego);
-            *(nint*)((byte*)num + 1088592) = (nint)(delegate*<long, long*, long>)(&Graphics.egp);
-            *(nint*)((byte*)num + 1088648) = (nint)(delegate*<long, long*, long>)(&Graphics.egq);
-            *(nint*)((byte*)num + 1088704) = (nint)(delegate*<long, long*, long>)(&Graphics.egr);
-            *(nint*)((byte*)num + 1088760) = (nint)(delegate*<long, long*, long>)(&Graphics.egs);
-            *(nint*)((byte*)num + 1088816) = (nint)(delegate*<long, long*, long>)(&Graphics.egt);
-            *(nint*)((byte*)num + 1088872) = (nint)(delegate*<long, long*, long>)(&Graphics.egu);
-            *(nint*)((byte*)num + 1088928) = (nint)(delegate*<long, long*, long>)(&Graphics.egv);
-            *(nint*)((byte*)num + 1088984) = (nint)(delegate*<long, long*, long>)(&Graphics.egw);
-            *(nint*)((byte*)num + 1089040) = (nint)(delegate*<long, long*, long>)(&Graphics.egx);
-            *(nint*)((byte*)num + 1089096) = (nint)(delegate*<long, long*, long>)(&Graphics.egy);
-            *(nint*)((byte*)num + 1089152) = (nint)(delegate*<long, long*, long>)(&Graphics.egz);
-            *(nint*)((byte*)num + 1089208) = (nint)(delegate*<long, long*, long>)(&Graphics.eha);
-            *(nint*)((byte*)num + 1089264) = (nint)(delegate*<long, long*, long>)(&Graphics.ehb);
-            *(nint*)((byte*)num + 1089320) = (nint)(delegate*<long, long*, long>)(&Graphics.ehc);
-            *(nint*)((byte*)num + 1089376) = (nint)(delegate*<long, long*, long>)(&Graphics.ehd);
-            *(nint*)((byte*)num + 1089432) = (nint)(delegate*<long, long*, long>)(&Graphics.ehe);
-            *(nint*)((byte*)num + 1089488) = (nint)(delegate*<long, long*, long>)(&Graphics.ehf);
-            *(nint*)((byte*)num + 1089544) = (nint)(delegate*<long, long*, long>)(&Graphics.ehg);
-            *(nint*)((byte*)num + 1089600) = (nint)(delegate*<long, long*, long>)(&Graphics.ehh);
-            *(nint*)((byte*)num + 1089656) = (nint)(delegate*<long, long*, long>)(&Graphics.ehi);
-            *(nint*)((byte*)num + 1089712) = (nint)(delegate*<long, long*, long>)(&Graphics.ehj);
-            *(nint*)((byte*)num + 1089768) = (nint)(delegate*<long, long*, long>)(&Graphics.ehk);
-            *(nint*)((byte*)num + 1089824) = (nint)(delegate*<long, long*, long>)(&Graphics.ehl);
-            *(nint*)((byte*)num + 1089880) = (nint)(delegate*<long, long*, long>)(&Graphics.ehm);
-            *(nint*)((byte*)num + 1089936) = (nint)(delegate*<long, long*, long>)(&Graphics.ehn);
-            *(nint*)((byte*)num + 1089992) = (nint)(delegate*<long, long*, long>)(&Graphics.eho);
-            *(nint*)((byte*)num + 1090048) = (nint)(delegate*<long, long*, long>)(&Graphics.ehp);
-            *(nint*)((byte*)num + 1090104) = (nint)(delegate*<long, long*, long>)(&Graphics.ehq);
-            *(nint*)((byte*)num + 1090160) = (nint)(delegate*<long, long*, long>)(&Graphics.ehr);
-            *(nint*)((byte*)num + 1090216) = (nint)(delegate*<long, long*, long>)(&Graphics.ehs);
-            *(nint*)((byte*)num + 1090272) = (nint)(delegate*<long, long*, long>)(&Graphics.eht);
-            *(nint*)((byte*)num + 1090328) = (nint)(delegate*<long, long*, long>)(&Graphics.ehu);
-            *(nint*)((byte*)num + 1090384) = (nint)(delegate*<long, long*, long>)(&Graphics.ehv);
-            *(nint*)((byte*)num + 1090440) = (nint)(delegate*<long, long*, long>)(&Graphics.ehw);
-            *(nint*)((byte*)num + 1090496) = (nint)(delegate*<long, long*, long>)(&Graphics.ehx);
-            *(nint*)((byte*)num + 1090552) = (nint)(delegate*<long, long*, long>)(&Graphics.ehy);
-            *(nint*)((byte*)num + 1090608) = (nint)(delegate*<long, long*, long>)(&Graphics.ehz);
-            *(nint*)((byte*)num + 1090664) = (nint)(delegate*<long, long*, long>)(&Graphics.eia);
-            *(nint*)((byte*)num + 1090720) = (nint)(delegate*<long, long*, long>)(&Graphics.eib);
-            *(nint*)((byte*)num + 1090776) = (nint)(delegate*<long, long*, long>)(&Graphics.eic);
-            *(nint*)((byte*)num + 1090832) = (nint)(delegate*<long, long*, long>)(&Graphics.eid);
-            *(nint*)((byte*)num + 1090888) = (nint)(delegate*<long, long*, long>)(&Graphics.eie);
-            *(nint*)((byte*)num + 1090944) = (nint)(delegate*<long, long*, long>)(&Graphics.eif);
-            *(nint*)((byte*)num + 1091000) = (nint)(delegate*<long, long*, long>)(&Graphics.eig);
-            *(nint*)((byte*)num + 1091056) = (nint)(delegate*<long, long*, long>)(&Graphics.eih);
-            *(nint*)((byte*)num + 1091112) = (nint)(delegate*<long, long*, long>)(&Graphics.eii);
-            *(nint*)((byte*)num + 1091168) = (nint)(delegate*<long, long*, long>)(&Graphics.eij);
-            *(nint*)((byte*)num + 1091224) = (nint)(delegate*<long, long*, long>)(&Graphics.eik);
-            *(nint*)((byte*)num + 1091280) = (nint)(delegate*<long, long*, long>)(&Graphics.eil);
-            *(nint*)((byte*)num + 1091336) = (nint)(delegate*<long, long*, long>)(&Graphics.eim);
-            *(nint*)((byte*)num + 1091392) = (nint)(delegate*<long, long*, long>)(&Graphics.ein);
-            *(nint*)((byte*)num + 1091448) = (nint)(delegate*<long, long*, long>)(&Graphics.eio);
-            *(nint*)((byte*)num + 1091504) = (nint)(delegate*<long, long*, long>)(&Graphics.eip);
-            *(nint*)((byte*)num + 1091560) = (nint)(delegate*<long, long*, long>)(&Graphics.eiq);
-            *(nint*)((byte*)num + 1091616) = (nint)(delegate*<long, long*, long>)(&Graphics.eir);
-            *(nint*)((byte*)num + 1091672) = (nint)(delegate*<long, long*, long>)(&Graphics.eis);
-            *(nint*)((byte*)num + 1091728) = (nint)(delegate*<long, long*, long>)(&Graphics.eit);
-            *(nint*)((byte*)num + 1091784) = (nint)(delegate*<long, long*, long>)(&Graphics.eiu);
-            *(nint*)((byte*)num + 1091840) = (nint)(delegate*<long, long*, long>)(&Graphics.eiv);
-            *(nint*)((byte*)num + 1091896) = (nint)(delegate*<long, long*, long>)(&Graphics.eiw);
-            *(nint*)((byte*)num + 1091952) = (nint)(delegate*<long, long*, long>)(&Graphics.eix);
-            *(nint*)((byte*)num + 1092008) = (nint)(delegate*<long, long*, long>)(&Graphics.eiy);
-            *(nint*)((byte*)num + 1092064) = (nint)(delegate*<long, long*, long>)(&Graphics.eiz);
-            *(nint*)((byte*)num + 1092120) = (nint)(delegate*<long, long*, long>)(&Graphics.eja);
-            *(nint*)((byte*)num + 1092176) = (nint)(delegate*<long, long*, long>)(&Graphics.ejb);
-            *(nint*)((byte*)num + 1092232) = (nint)(delegate*<long, long*, long>)(&Graphics.ejc);
-            *(nint*)((byte*)num + 1092288) = (nint)(delegate*<long, long*, long>)(&Graphics.ejd);
-            *(nint*)((byte*)num + 1092344) = (nint)(delegate*<long, long*, long>)(&Graphics.eje);
-            *(nint*)((byte*)num + 1092400) = (nint)(delegate*<long, long*, long>)(&Graphics.ejf);
-            *(nint*)((byte*)num + 1092456) = (nint)(delegate*<long, long*, long>)(&Graphics.ejg);
-            *(nint*)((byte*)num + 1092512) = (nint)(delegate*<long, long*, long>)(&Graphics.ejh);
-            *(nint*)((byte*)num + 1092568) = (nint)(delegate*<long, long*, long>)(&Graphics.eji);
-            *(nint*)((byte*)num + 1092624) = (nint)(delegate*<long, long*, long>)(&Graphics.ejj);
-            *(nint*)((byte*)num + 1092680) = (nint)(delegate*<long, long*, long>)(&Graphics.ejk);
-            *(nint*)((byte*)num + 1092736) = (nint)(delegate*<long, long*, long>)(&Graphics.ejl);
-            *(nint*)((byte*)num + 1092792) = (nint)(delegate*<long, long*, long>)(&Graphics.ejm);
-            *(nint*)((byte*)num + 1092848) = (nint)(delegate*<long, long*, long>)(&Graphics.ejn);
-            *(nint*)((byte*)num + 1092904) = (nint)(delegate*<long, long*, long>)(&Graphics.ejo);
-            *(nint*)((byte*)num + 1092960) = (nint)(delegate*<long, long*, long>)(&Graphics.ejp);
-            *(nint*)((byte*)num + 1093016) = (nint)(delegate*<long, long*, long>)(&Graphics.ejq);
-            *(nint*)((byte*)num + 1093072) = (nint)(delegate*<long, long*, long>)(&Graphics.ejr);
-            *(nint*)((byte*)num + 1093128) = (nint)(delegate*<long, long*, long>)(&Graphics.ejs);
-            *(nint*)((byte*)num + 1093184) = (nint)(delegate*<long, long*, long>)(&Graphics.ejt);
-            *(nint*)((byte*)num + 1093240) = (nint)(delegate*<long, long*, long>)(&Graphics.eju);
-            *(nint*)((byte*)num + 1093296) = (nint)(delegate*<long, long*, long>)(&Graphics.ejv);
-            *(nint*)((byte*)num + 1093352) = (nint)(delegate*<long, long*, long>)(&Graphics.ejw);
-            *(nint*)((byte*)num + 1093408) = (nint)(delegate*<long, long*, long>)(&Graphics.ejx);
-            *(nint*)((byte*)num + 1093464) = (nint)(delegate*<long, long*, long>)(&Graphics.ejy);
-            *(nint*)((byte*)num + 1093520) = (nint)(delegate*<long, long*, long>)(&Graphics.ejz);
-            *(nint*)((byte*)num + 1093576) = (nint)(delegate*<long, long*, long>)(&Graphics.eka);
-            *(nint*)((byte*)num + 1093632) = (nint)(delegate*<long, long*, long>)(&Graphics.ekb);
-            *(nint*)((byte*)num + 1093688) = (nint)(delegate*<long, long*, long>)(&Graphics.ekc);
-            *(nint*)((byte*)num + 1093744) = (nint)(delegate*<long, long*, long>)(&Graphics.ekd);
-            *(nint*)((byte*)num + 1093800) = (nint)(delegate*<long, long*, long>)(&Graphics.eke);
-            *(nint*)((byte*)num + 1093856) = (nint)(delegate*<long, long*, long>)(&Graphics.ekf);
-            *(nint*)((byte*)num + 1093912) = (nint)(delegate*<long, long*, long>)(&Graphics.ekg);
-            *(nint*)((byte*)num + 1093968) = (nint)(delegate*<long, long*, long>)(&Graphics.ekh);
-            *(nint*)((byte*)num + 1094024) = (nint)(delegate*<long, long*, long>)(&Graphics.eki);
-            *(nint*)((byte*)num + 1094080) = (nint)(delegate*<long, long*, long>)(&Graphics.ekj);
-            *(nint*)((byte*)num + 1094136) = (nint)(delegate*<long, long*, long>)(&Graphics.ekk);
-            *(nint*)((byte*)num + 1094192) = (nint)(delegate*<long, long*, long>)(&Graphics.ekl);
-            *(nint*)((byte*)num + 1094248) = (nint)(delegate*<long, long*, long>)(&Graphics.ekm);
-            *(nint*)((byte*)num + 1094304) = (nint)(delegate*<long, long*, long>)(&Graphics.ekn);
-            *(nint*)((byte*)num + 1094360) = (nint)(delegate*<long, long*, long>)(&Graphics.eko);
-            *(nint*)((byte*)num + 1094416) = (nint)(delegate*<long, long*, long>)(&Graphics.ekp);
-            *(nint*)((byte*)num + 1094472) = (nint)(delegate*<long, long*, long>)(&Graphics.ekq);
-            *(nint*)((byte*)num + 1094528) = (nint)(delegate*<long, long*, long>)(&Graphics.ekr);
-            *(nint*)((byte*)num + 1094584) = (nint)(delegate*<long, long*, long>)(&Graphics.eks);
-            *(nint*)((byte*)num + 1094640) = (nint)(delegate*<long, long*, long>)(&Graphics.ekt);
-            *(nint*)((byte*)num + 1094696) = (nint)(delegate*<long, long*, long>)(&Graphics.eku);
-            *(nint*)((byte*)num + 1094752) = (nint)(delegate*<long, long*, long>)(&Graphics.ekv);
+            nint data = NativeDataTable.data;
+            *(nint*)((byte*)data + 1088032) = (nint)(delegate*<long, long*, long>)(&Graphics.egf);
+            *(nint*)((byte*)data + 1088088) = (nint)(delegate*<long, long*, long>)(&Graphics.egg);
+            *(nint*)((byte*)data + 1088144) = (nint)(delegate*<long, long*, long>)(&Graphics.egh);
+            *(nint*)((byte*)data + 1088200) = (nint)(delegate*<long, long*, long>)(&Graphics.egi);
+            *(nint*)((byte*)data + 1088256) = (nint)(delegate*<long, long*, long>)(&Graphics.egj);
+            *(nint*)((byte*)data + 1088312) = (nint)(delegate*<long, long*, long>)(&Graphics.egk);
+            *(nint*)((byte*)data + 1088368) = (nint)(delegate*<long, long*, long>)(&Graphics.egl);
+            *(nint*)((byte*)data + 1088424) = (nint)(delegate*<long, long*, long>)(&Graphics.egm);
+            *(nint*)((byte*)data + 1088480) = (nint)(delegate*<long, long*, long>)(&Graphics.egn);
+            *(nint*)((byte*)data + 1088536) = (nint)(delegate*<long, long*, long>)(&Graphics.ego);
+            *(nint*)((byte*)data + 1088592) = (nint)(delegate*<long, long*, long>)(&Graphics.egp);
+            *(nint*)((byte*)data + 1088648) = (nint)(delegate*<long, long*, long>)(&Graphics.egq);
+            *(nint*)((byte*)data + 1088704) = (nint)(delegate*<long, long*, long>)(&Graphics.egr);
+            *(nint*)((byte*)data + 1088760) = (nint)(delegate*<long, long*, long>)(&Graphics.egs);
+            *(nint*)((byte*)data + 1088816) = (nint)(delegate*<long, long*, long>)(&Graphics.egt);
+            *(nint*)((byte*)data + 1088872) = (nint)(delegate*<long, long*, long>)(&Graphics.egu);
+            *(nint*)((byte*)data + 1088928) = (nint)(delegate*<long, long*, long>)(&Graphics.egv);
+            *(nint*)((byte*)data + 1088984) = (nint)(delegate*<long, long*, long>)(&Graphics.egw);
+            *(nint*)((byte*)data + 1089040) = (nint)(delegate*<long, long*, long>)(&Graphics.egx);
+            *(nint*)((byte*)data + 1089096) = (nint)(delegate*<long, long*, long>)(&Graphics.egy);
+            *(nint*)((byte*)data + 1089152) = (nint)(delegate*<long, long*, long>)(&Graphics.egz);
+            *(nint*)((byte*)data + 1089208) = (nint)(delegate*<long, long*, long>)(&Graphics.eha);
+            *(nint*)((byte*)data + 1089264) = (nint)(delegate*<long, long*, long>)(&Graphics.ehb);
+            *(nint*)((byte*)data + 1089320) = (nint)(delegate*<long, long*, long>)(&Graphics.ehc);
+            *(nint*)((byte*)data + 1089376) = (nint)(delegate*<long, long*, long>)(&Graphics.ehd);
+            *(nint*)((byte*)data + 1089432) = (nint)(delegate*<long, long*, long>)(&Graphics.ehe);
+            *(nint*)((byte*)data + 1089488) = (nint)(delegate*<long, long*, long>)(&Graphics.ehf);
+            *(nint*)((byte*)data + 1089544) = (nint)(delegate*<long, long*, long>)(&Graphics.ehg);
+            *(nint*)((byte*)data + 1089600) = (nint)(delegate*<long, long*, long>)(&Graphics.ehh);
+            *(nint*)((byte*)data + 1089656) = (nint)(delegate*<long, long*, long>)(&Graphics.ehi);
+            *(nint*)((byte*)data + 1089712) = (nint)(delegate*<long, long*, long>)(&Graphics.ehj);
+            *(nint*)((byte*)data + 1089768) = (nint)(delegate*<long, long*, long>)(&Graphics.ehk);
+            *(nint*)((byte*)data + 1089824) = (nint)(delegate*<long, long*, long>)(&Graphics.ehl);
+            *(nint*)((byte*)data + 1089880) = (nint)(delegate*<long, long*, long>)(&Graphics.ehm);
+            *(nint*)((byte*)data + 1089936) = (nint)(delegate*<long, long*, long>)(&Graphics.ehn);
+            *(nint*)((byte*)data + 1089992) = (nint)(delegate*<long, long*, long>)(&Graphics.eho);
+            *(nint*)((byte*)data + 1090048) = (nint)(delegate*<long, long*, long>)(&Graphics.ehp);
+            *(nint*)((byte*)data + 1090104) = (nint)(delegate*<long, long*, long>)(&Graphics.ehq);
+            *(nint*)((byte*)data + 1090160) = (nint)(delegate*<long, long*, long>)(&Graphics.ehr);
+            *(nint*)((byte*)data + 1090216) = (nint)(delegate*<long, long*, long>)(&Graphics.ehs);
+            *(nint*)((byte*)data + 1090272) = (nint)(delegate*<long, long*, long>)(&Graphics.eht);
+            *(nint*)((byte*)data + 1090328) = (nint)(delegate*<long, long*, long>)(&Graphics.ehu);
+            *(nint*)((byte*)data + 1090384) = (nint)(delegate*<long, long*, long>)(&Graphics.ehv);
+            *(nint*)((byte*)data + 1090440) = (nint)(delegate*<long, long*, long>)(&Graphics.ehw);
+            *(nint*)((byte*)data + 1090496) = (nint)(delegate*<long, long*, long>)(&Graphics.ehx);
+            *(nint*)((byte*)data + 1090552) = (nint)(delegate*<long, long*, long>)(&Graphics.ehy);
+            *(nint*)((byte*)data + 1090608) = (nint)(delegate*<long, long*, long>)(&Graphics.ehz);
+            *(nint*)((byte*)data + 1090664) = (nint)(delegate*<long, long*, long>)(&Graphics.eia);
+            *(nint*)((byte*)data + 1090720) = (nint)(delegate*<long, long*, long>)(&Graphics.eib);
+            *(nint*)((byte*)data + 1090776) = (nint)(delegate*<long, long*, long>)(&Graphics.eic);
+            *(nint*)((byte*)data + 1090832) = (nint)(delegate*<long, long*, long>)(&Graphics.eid);
+            *(nint*)((byte*)data + 1090888) = (nint)(delegate*<long, long*, long>)(&Graphics.eie);
+            *(nint*)((byte*)data + 1090944) = (nint)(delegate*<long, long*, long>)(&Graphics.eif);
+            *(nint*)((byte*)data + 1091000) = (nint)(delegate*<long, long*, long>)(&Graphics.eig);
+            *(nint*)((byte*)data + 1091056) = (nint)(delegate*<long, long*, long>)(&Graphics.eih);
+            *(nint*)((byte*)data + 1091112) = (nint)(delegate*<long, long*, long>)(&Graphics.eii);
+            *(nint*)((byte*)data + 1091168) = (nint)(delegate*<long, long*, long>)(&Graphics.eij);
+            *(nint*)((byte*)data + 1091224) = (nint)(delegate*<long, long*, long>)(&Graphics.eik);
+            *(nint*)((byte*)data + 1091280) = (nint)(delegate*<long, long*, long>)(&Graphics.eil);
+            *(nint*)((byte*)data + 1091336) = (nint)(delegate*<long, long*, long>)(&Graphics.eim);
+            *(nint*)((byte*)data + 1091392) = (nint)(delegate*<long, long*, long>)(&Graphics.ein);
+            *(nint*)((byte*)data + 1091448) = (nint)(delegate*<long, long*, long>)(&Graphics.eio);
+            *(nint*)((byte*)data + 1091504) = (nint)(delegate*<long, long*, long>)(&Graphics.eip);
+            *(nint*)((byte*)data + 1091560) = (nint)(delegate*<long, long*, long>)(&Graphics.eiq);
+            *(nint*)((byte*)data + 1091616) = (nint)(delegate*<long, long*, long>)(&Graphics.eir);
+            *(nint*)((byte*)data + 1091672) = (nint)(delegate*<long, long*, long>)(&Graphics.eis);
+            *(nint*)((byte*)data + 1091728) = (nint)(delegate*<long, long*, long>)(&Graphics.eit);
+            *(nint*)((byte*)data + 1091784) = (nint)(delegate*<long, long*, long>)(&Graphics.eiu);
+            *(nint*)((byte*)data + 1091840) = (nint)(delegate*<long, long*, long>)(&Graphics.eiv);
+            *(nint*)((byte*)data + 1091896) = (nint)(delegate*<long, long*, long>)(&Graphics.eiw);
+            *(nint*)((byte*)data + 1091952) = (nint)(delegate*<long, long*, long>)(&Graphics.eix);
+            *(nint*)((byte*)data + 1092008) = (nint)(delegate*<long, long*, long>)(&Graphics.eiy);
+            *(nint*)((byte*)data + 1092064) = (nint)(delegate*<long, long*, long>)(&Graphics.eiz);
+            *(nint*)((byte*)data + 1092120) = (nint)(delegate*<long, long*, long>)(&Graphics.eja);
+            *(nint*)((byte*)data + 1092176) = (nint)(delegate*<long, long*, long>)(&Graphics.ejb);
+            *(nint*)((byte*)data + 1092232) = (nint)(delegate*<long, long*, long>)(&Graphics.ejc);
+            *(nint*)((byte*)data + 1092288) = (nint)(delegate*<long, long*, long>)(&Graphics.ejd);
+            *(nint*)((byte*)data + 1092344) = (nint)(delegate*<long, long*, long>)(&Graphics.eje);
+            *(nint*)((byte*)data + 1092400) = (nint)(delegate*<long, long*, long>)(&Graphics.ejf);
+            *(nint*)((byte*)data + 1092456) = (nint)(delegate*<long, long*, long>)(&Graphics.ejg);
+            *(nint*)((byte*)data + 1092512) = (nint)(delegate*<long, long*, long>)(&Graphics.ejh);
+            *(nint*)((byte*)data + 1092568) = (nint)(delegate*<long, long*, long>)(&Graphics.eji);
+            *(nint*)((byte*)data + 1092624) = (nint)(delegate*<long, long*, long>)(&Graphics.ejj);
+            *(nint*)((byte*)data + 1092680) = (nint)(delegate*<long, long*, long>)(&Graphics.ejk);
+            *(nint*)((byte*)data + 1092736) = (nint)(delegate*<long, long*, long>)(&Graphics.ejl);
+            *(nint*)((byte*)data + 1092792) = (nint)(delegate*<long, long*, long>)(&Graphics.ejm);
+            *(nint*)((byte*)data + 1092848) = (nint)(delegate*<long, long*, long>)(&Graphics.ejn);
+            *(nint*)((byte*)data + 1092904) = (nint)(delegate*<long, long*, long>)(&Graphics.ejo);
+            *(nint*)((byte*)data + 1092960) = (nint)(delegate*<long, long*, long>)(&Graphics.ejp);
+            *(nint*)((byte*)data + 1093016) = (nint)(delegate*<long, long*, long>)(&Graphics.ejq);
+            *(nint*)((byte*)data + 1093072) = (nint)(delegate*<long, long*, long>)(&Graphics.ejr);
+            *(nint*)((byte*)data + 1093128) = (nint)(delegate*<long, long*, long>)(&Graphics.ejs);
+            *(nint*)((byte*)data + 1093184) = (nint)(delegate*<long, long*, long>)(&Graphics.ejt);
+            *(nint*)((byte*)data + 1093240) = (nint)(delegate*<long, long*, long>)(&Graphics.eju);
+            *(nint*)((byte*)data + 1093296) = (nint)(delegate*<long, long*, long>)(&Graphics.ejv);
+            *(nint*)((byte*)data + 1093352) = (nint)(delegate*<long, long*, long>)(&Graphics.ejw);
+            *(nint*)((byte*)data + 1093408) = (nint)(delegate*<long, long*, long>)(&Graphics.ejx);
+            *(nint*)((byte*)data + 1093464) = (nint)(delegate*<long, long*, long>)(&Graphics.ejy);
+            *(nint*)((byte*)data + 1093520) = (nint)(delegate*<long, long*, long>)(&Graphics.ejz);
+            *(nint*)((byte*)data + 1093576) = (nint)(delegate*<long, long*, long>)(&Graphics.eka);
+            *(nint*)((byte*)data + 1093632) = (nint)(delegate*<long, long*, long>)(&Graphics.ekb);
+            *(nint*)((byte*)data + 1093688) = (nint)(delegate*<long, long*, long>)(&Graphics.ekc);
+            *(nint*)((byte*)data + 1093744) = (nint)(delegate*<long, long*, long>)(&Graphics.ekd);
+            *(nint*)((byte*)data + 1093800) = (nint)(delegate*<long, long*, long>)(&Graphics.eke);
+            *(nint*)((byte*)data + 1093856) = (nint)(delegate*<long, long*, long>)(&Graphics.ekf);
+            *(nint*)((byte*)data + 1093912) = (nint)(delegate*<long, long*, long>)(&Graphics.ekg);
+            *(nint*)((byte*)data + 1093968) = (nint)(delegate*<long, long*, long>)(&Graphics.ekh);
+            *(nint*)((byte*)data + 1094024) = (nint)(delegate*<long, long*, long>)(&Graphics.eki);
+            *(nint*)((byte*)data + 1094080) = (nint)(delegate*<long, long*, long>)(&Graphics.ekj);
+            *(nint*)((byte*)data + 1094136) = (nint)(delegate*<long, long*, long>)(&Graphics.ekk);
+            *(nint*)((byte*)data + 1094192) = (nint)(delegate*<long, long*, long>)(&Graphics.ekl);
+            *(nint*)((byte*)data + 1094248) = (nint)(delegate*<long, long*, long>)(&Graphics.ekm);
+            *(nint*)((byte*)data + 1094304) = (nint)(delegate*<long, long*, long>)(&Graphics.ekn);
+            *(nint*)((byte*)data + 1094360) = (nint)(delegate*<long, long*, long>)(&Graphics.eko);
+            *(nint*)((byte*)data + 1094416) = (nint)(delegate*<long, long*, long>)(&Graphics.ekp);
+            *(nint*)((byte*)data + 1094472) = (nint)(delegate*<long, long*, long>)(&Graphics.ekq);
+            *(nint*)((byte*)data + 1094528) = (nint)(delegate*<long, long*, long>)(&Graphics.ekr);
+            *(nint*)((byte*)data + 1094584) = (nint)(delegate*<long, long*, long>)(&Graphics.eks);
+            *(nint*)((byte*)data + 1094640) = (nint)(delegate*<long, long*, long>)(&Graphics.ekt);
+            *(nint*)((byte*)data + 1094696) = (nint)(delegate*<long, long*, long>)(&Graphics.eku);
+            *(nint*)((byte*)data + 1094752) = (nint)(delegate*<long, long*, long>)(&Graphics.ekv);
         }
 
         /// <summary>
@@ -179,25 +179,25 @@ namespace UnityEngine.Internal.Types
         public unsafe GyroscopeBinder()
         {
             // The last write lands at 1095760, which is 1094808 + 17 × 56.
-            nint num = NativeDataTable.data;
-            *(nint*)((byte*)num + 1094808) = (nint)(delegate*<long, long*, long>)(&Gyroscope.erm);
-            *(nint*)((byte*)num + 1094864) = (nint)(delegate*<long, long*, long>)(&Gyroscope.ern);
-            *(nint*)((byte*)num + 1094920) = (nint)(delegate*<long, long*, long>)(&Gyroscope.ero);
-            *(nint*)((byte*)num + 1094976) = (nint)(delegate*<long, long*, long>)(&Gyroscope.erp);
-            *(nint*)((byte*)num + 1095032) = (nint)(delegate*<long, long*, long>)(&Gyroscope.erq);
-            *(nint*)((byte*)num + 1095088) = (nint)(delegate*<long, long*, long>)(&Gyroscope.err);
-            *(nint*)((byte*)num + 1095144) = (nint)(delegate*<long, long*, long>)(&Gyroscope.ers);
-            *(nint*)((byte*)num + 1095200) = (nint)(delegate*<long, long*, long>)(&Gyroscope.ert);
-            *(nint*)((byte*)num + 1095256) = (nint)(delegate*<long, long*, long>)(&Gyroscope.eru);
-            *(nint*)((byte*)num + 1095312) = (nint)(delegate*<long, long*, long>)(&Gyroscope.erv);
-            *(nint*)((byte*)num + 1095368) = (nint)(delegate*<long, long*, long>)(&Gyroscope.erw);
-            *(nint*)((byte*)num + 1095424) = (nint)(delegate*<long, long*, long>)(&Gyroscope.erx);
-            *(nint*)((byte*)num + 1095480) = (nint)(delegate*<long, long*, long>)(&Gyroscope.ery);
-            *(nint*)((byte*)num + 1095536) = (nint)(delegate*<long, long*, long>)(&Gyroscope.erz);
-            *(nint*)((byte*)num + 1095592) = (nint)(delegate*<long, long*, long>)(&Gyroscope.esa);
-            *(nint*)((byte*)num + 1095648) = (nint)(delegate*<long, long*, long>)(&Gyroscope.esb);
-            *(nint*)((byte*)num + 1095704) = (nint)(delegate*<long, long*, long>)(&Gyroscope.esc);
-            *(nint*)((byte*)num + 1095760) = (nint)(delegate*<long, long*, long>)(&Gyroscope.esd);
+            nint data = NativeDataTable.data;
+            *(nint*)((byte*)data + 1094808) = (nint)(delegate*<long, long*, long>)(&Gyroscope.erm);
+            *(nint*)((byte*)data + 1094864) = (nint)(delegate*<long, long*, long>)(&Gyroscope.ern);
+            *(nint*)((byte*)data + 1094920) = (nint)(delegate*<long, long*, long>)(&Gyroscope.ero);
+            *(nint*)((byte*)data + 1094976) = (nint)(delegate*<long, long*, long>)(&Gyroscope.erp);
+            *(nint*)((byte*)data + 1095032) = (nint)(delegate*<long, long*, long>)(&Gyroscope.erq);
+            *(nint*)((byte*)data + 1095088) = (nint)(delegate*<long, long*, long>)(&Gyroscope.err);
+            *(nint*)((byte*)data + 1095144) = (nint)(delegate*<long, long*, long>)(&Gyroscope.ers);
+            *(nint*)((byte*)data + 1095200) = (nint)(delegate*<long, long*, long>)(&Gyroscope.ert);
+            *(nint*)((byte*)data + 1095256) = (nint)(delegate*<long, long*, long>)(&Gyroscope.eru);
+            *(nint*)((byte*)data + 1095312) = (nint)(delegate*<long, long*, long>)(&Gyroscope.erv);
+            *(nint*)((byte*)data + 1095368) = (nint)(delegate*<long, long*, long>)(&Gyroscope.erw);
+            *(nint*)((byte*)data + 1095424) = (nint)(delegate*<long, long*, long>)(&Gyroscope.erx);
+            *(nint*)((byte*)data + 1095480) = (nint)(delegate*<long, long*, long>)(&Gyroscope.ery);
+            *(nint*)((byte*)data + 1095536) = (nint)(delegate*<long, long*, long>)(&Gyroscope.erz);
+            *(nint*)((byte*)data + 1095592) = (nint)(delegate*<long, long*, long>)(&Gyroscope.esa);
+            *(nint*)((byte*)data + 1095648) = (nint)(delegate*<long, long*, long>)(&Gyroscope.esb);
+            *(nint*)((byte*)data + 1095704) = (nint)(delegate*<long, long*, long>)(&Gyroscope.esc);
+            *(nint*)((byte*)data + 1095760) = (nint)(delegate*<long, long*, long>)(&Gyroscope.esd);
         }
 
         /// <summary>
@@ -249,19 +249,19 @@ namespace UnityEngine.Internal.Types
     {
         public unsafe HandheldBinder()
         {
-            nint num = NativeDataTable.data;
-            *(nint*)((byte*)num + 1095816) = (nint)(delegate*<long, long*, long>)(&Handheld.eqb);
-            *(nint*)((byte*)num + 1095872) = (nint)(delegate*<long, long*, long>)(&Handheld.eqc);
-            *(nint*)((byte*)num + 1095928) = (nint)(delegate*<long, long*, long>)(&Handheld.eqd);
-            *(nint*)((byte*)num + 1095984) = (nint)(delegate*<long, long*, long>)(&Handheld.eqe);
-            *(nint*)((byte*)num + 1096040) = (nint)(delegate*<long, long*, long>)(&Handheld.eqf);
-            *(nint*)((byte*)num + 1096096) = (nint)(delegate*<long, long*, long>)(&Handheld.eqg);
-            *(nint*)((byte*)num + 1096152) = (nint)(delegate*<long, long*, long>)(&Handheld.eqh);
-            *(nint*)((byte*)num + 1096208) = (nint)(delegate*<long, long*, long>)(&Handheld.eqi);
-            *(nint*)((byte*)num + 1096264) = (nint)(delegate*<long, long*, long>)(&Handheld.eqj);
-            *(nint*)((byte*)num + 1096320) = (nint)(delegate*<long, long*, long>)(&Handheld.eqk);
-            *(nint*)((byte*)num + 1096376) = (nint)(delegate*<long, long*, long>)(&Handheld.eql);
-            *(nint*)((byte*)num + 1096432) = (nint)(delegate*<long, long*, long>)(&Handheld.eqm);
+            nint data = NativeDataTable.data;
+            *(nint*)((byte*)data + 1095816) = (nint)(delegate*<long, long*, long>)(&Handheld.eqb);
+            *(nint*)((byte*)data + 1095872) = (nint)(delegate*<long, long*, long>)(&Handheld.eqc);
+            *(nint*)((byte*)data + 1095928) = (nint)(delegate*<long, long*, long>)(&Handheld.eqd);
+            *(nint*)((byte*)data + 1095984) = (nint)(delegate*<long, long*, long>)(&Handheld.eqe);
+            *(nint*)((byte*)data + 1096040) = (nint)(delegate*<long, long*, long>)(&Handheld.eqf);
+            *(nint*)((byte*)data + 1096096) = (nint)(delegate*<long, long*, long>)(&Handheld.eqg);
+            *(nint*)((byte*)data + 1096152) = (nint)(delegate*<long, long*, long>)(&Handheld.eqh);
+            *(nint*)((byte*)data + 1096208) = (nint)(delegate*<long, long*, long>)(&Handheld.eqi);
+            *(nint*)((byte*)data + 1096264) = (nint)(delegate*<long, long*, long>)(&Handheld.eqj);
+            *(nint*)((byte*)data + 1096320) = (nint)(delegate*<long, long*, long>)(&Handheld.eqk);
+            *(nint*)((byte*)data + 1096376) = (nint)(delegate*<long, long*, long>)(&Handheld.eql);
+            *(nint*)((byte*)data + 1096432) = (nint)(delegate*<long, long*, long>)(&Handheld.eqm);
         }
 
         public override object CreateInstance(nuint argument0)
@@ -285,11 +285,11 @@ namespace UnityEngine.Internal.Types
     {
         public unsafe Hash128Binder()
         {
-            nint num = NativeDataTable.data;
-            *(nint*)((byte*)num + 1096488) = (nint)(delegate*<long, long*, long>)(&Hash128.gmn);
-            *(nint*)((byte*)num + 1096544) = (nint)(delegate*<long, long*, long>)(&Hash128.gmo);
-            *(nint*)((byte*)num + 1096600) = (nint)(delegate*<long, long*, long>)(&Hash128.gmp);
-            *(nint*)((byte*)num + 1096656) = (nint)(delegate*<long, long*, long>)(&Hash128.gmq);
+            nint data = NativeDataTable.data;
+            *(nint*)((byte*)data + 1096488) = (nint)(delegate*<long, long*, long>)(&Hash128.gmn);
+            *(nint*)((byte*)data + 1096544) = (nint)(delegate*<long, long*, long>)(&Hash128.gmo);
+            *(nint*)((byte*)data + 1096600) = (nint)(delegate*<long, long*, long>)(&Hash128.gmp);
+            *(nint*)((byte*)data + 1096656) = (nint)(delegate*<long, long*, long>)(&Hash128.gmq);
         }
 
         /// <summary>
@@ -372,21 +372,21 @@ namespace UnityEngine.Internal.Types
     {
         public unsafe HingeJointBinder()
         {
-            nint num = NativeDataTable.data;
-            *(nint*)((byte*)num + 1096768) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibe);
-            *(nint*)((byte*)num + 1096824) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibf);
-            *(nint*)((byte*)num + 1096880) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibg);
-            *(nint*)((byte*)num + 1096936) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibh);
-            *(nint*)((byte*)num + 1096992) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibi);
-            *(nint*)((byte*)num + 1097048) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibj);
-            *(nint*)((byte*)num + 1097104) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibk);
-            *(nint*)((byte*)num + 1097160) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibl);
-            *(nint*)((byte*)num + 1097216) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibm);
-            *(nint*)((byte*)num + 1097272) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibn);
-            *(nint*)((byte*)num + 1097328) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibo);
-            *(nint*)((byte*)num + 1097384) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibp);
-            *(nint*)((byte*)num + 1097440) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibq);
-            *(nint*)((byte*)num + 1097496) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibr);
+            nint data = NativeDataTable.data;
+            *(nint*)((byte*)data + 1096768) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibe);
+            *(nint*)((byte*)data + 1096824) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibf);
+            *(nint*)((byte*)data + 1096880) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibg);
+            *(nint*)((byte*)data + 1096936) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibh);
+            *(nint*)((byte*)data + 1096992) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibi);
+            *(nint*)((byte*)data + 1097048) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibj);
+            *(nint*)((byte*)data + 1097104) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibk);
+            *(nint*)((byte*)data + 1097160) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibl);
+            *(nint*)((byte*)data + 1097216) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibm);
+            *(nint*)((byte*)data + 1097272) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibn);
+            *(nint*)((byte*)data + 1097328) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibo);
+            *(nint*)((byte*)data + 1097384) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibp);
+            *(nint*)((byte*)data + 1097440) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibq);
+            *(nint*)((byte*)data + 1097496) = (nint)(delegate*<long, long*, long>)(&HingeJoint.ibr);
         }
 
         public override object CreateInstance(nuint argument0)
@@ -411,21 +411,21 @@ namespace UnityEngine.Internal.Types
     {
         public unsafe HingeJoint2DBinder()
         {
-            nint num = NativeDataTable.data;
-            *(nint*)((byte*)num + 1097552) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jca);
-            *(nint*)((byte*)num + 1097608) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jcb);
-            *(nint*)((byte*)num + 1097664) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jcc);
-            *(nint*)((byte*)num + 1097720) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jcd);
-            *(nint*)((byte*)num + 1097776) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jce);
-            *(nint*)((byte*)num + 1097832) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jcf);
-            *(nint*)((byte*)num + 1097888) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jcg);
-            *(nint*)((byte*)num + 1097944) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jch);
-            *(nint*)((byte*)num + 1098000) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jci);
-            *(nint*)((byte*)num + 1098056) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jcj);
-            *(nint*)((byte*)num + 1098112) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jck);
-            *(nint*)((byte*)num + 1098168) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jcl);
-            *(nint*)((byte*)num + 1098224) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jcm);
-            *(nint*)((byte*)num + 1098280) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jcn);
+            nint data = NativeDataTable.data;
+            *(nint*)((byte*)data + 1097552) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jca);
+            *(nint*)((byte*)data + 1097608) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jcb);
+            *(nint*)((byte*)data + 1097664) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jcc);
+            *(nint*)((byte*)data + 1097720) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jcd);
+            *(nint*)((byte*)data + 1097776) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jce);
+            *(nint*)((byte*)data + 1097832) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jcf);
+            *(nint*)((byte*)data + 1097888) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jcg);
+            *(nint*)((byte*)data + 1097944) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jch);
+            *(nint*)((byte*)data + 1098000) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jci);
+            *(nint*)((byte*)data + 1098056) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jcj);
+            *(nint*)((byte*)data + 1098112) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jck);
+            *(nint*)((byte*)data + 1098168) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jcl);
+            *(nint*)((byte*)data + 1098224) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jcm);
+            *(nint*)((byte*)data + 1098280) = (nint)(delegate*<long, long*, long>)(&HingeJoint2D.jcn);
         }
 
         public override object CreateInstance(nuint argument0)
@@ -564,9 +564,9 @@ namespace UnityEngine.Internal.Types
     {
         public unsafe HumanPoseHandlerBinder()
         {
-            nint num = NativeDataTable.data;
-            *(nint*)((byte*)num + 1098336) = (nint)(delegate*<long, long*, long>)(&HumanPoseHandler.kok);
-            *(nint*)((byte*)num + 1098392) = (nint)(delegate*<long, long*, long>)(&HumanPoseHandler.kol);
+            nint data = NativeDataTable.data;
+            *(nint*)((byte*)data + 1098336) = (nint)(delegate*<long, long*, long>)(&HumanPoseHandler.kok);
+            *(nint*)((byte*)data + 1098392) = (nint)(delegate*<long, long*, long>)(&HumanPoseHandler.kol);
         }
 
         public override object CreateInstance(nuint argument0)
@@ -591,19 +591,19 @@ namespace UnityEngine.Internal.Types
     {
         public unsafe HumanTraitBinder()
         {
-            nint num = NativeDataTable.data;
-            *(nint*)((byte*)num + 1098448) = (nint)(delegate*<long, long*, long>)(&HumanTrait.kng);
-            *(nint*)((byte*)num + 1098504) = (nint)(delegate*<long, long*, long>)(&HumanTrait.knh);
-            *(nint*)((byte*)num + 1098560) = (nint)(delegate*<long, long*, long>)(&HumanTrait.kni);
-            *(nint*)((byte*)num + 1098616) = (nint)(delegate*<long, long*, long>)(&HumanTrait.knj);
-            *(nint*)((byte*)num + 1098672) = (nint)(delegate*<long, long*, long>)(&HumanTrait.knk);
-            *(nint*)((byte*)num + 1098728) = (nint)(delegate*<long, long*, long>)(&HumanTrait.knl);
-            *(nint*)((byte*)num + 1098784) = (nint)(delegate*<long, long*, long>)(&HumanTrait.knm);
-            *(nint*)((byte*)num + 1098840) = (nint)(delegate*<long, long*, long>)(&HumanTrait.knn);
-            *(nint*)((byte*)num + 1098896) = (nint)(delegate*<long, long*, long>)(&HumanTrait.kno);
-            *(nint*)((byte*)num + 1098952) = (nint)(delegate*<long, long*, long>)(&HumanTrait.knp);
-            *(nint*)((byte*)num + 1099008) = (nint)(delegate*<long, long*, long>)(&HumanTrait.knq);
-            *(nint*)((byte*)num + 1099064) = (nint)(delegate*<long, long*, long>)(&HumanTrait.knr);
+            nint data = NativeDataTable.data;
+            *(nint*)((byte*)data + 1098448) = (nint)(delegate*<long, long*, long>)(&HumanTrait.kng);
+            *(nint*)((byte*)data + 1098504) = (nint)(delegate*<long, long*, long>)(&HumanTrait.knh);
+            *(nint*)((byte*)data + 1098560) = (nint)(delegate*<long, long*, long>)(&HumanTrait.kni);
+            *(nint*)((byte*)data + 1098616) = (nint)(delegate*<long, long*, long>)(&HumanTrait.knj);
+            *(nint*)((byte*)data + 1098672) = (nint)(delegate*<long, long*, long>)(&HumanTrait.knk);
+            *(nint*)((byte*)data + 1098728) = (nint)(delegate*<long, long*, long>)(&HumanTrait.knl);
+            *(nint*)((byte*)data + 1098784) = (nint)(delegate*<long, long*, long>)(&HumanTrait.knm);
+            *(nint*)((byte*)data + 1098840) = (nint)(delegate*<long, long*, long>)(&HumanTrait.knn);
+            *(nint*)((byte*)data + 1098896) = (nint)(delegate*<long, long*, long>)(&HumanTrait.kno);
+            *(nint*)((byte*)data + 1098952) = (nint)(delegate*<long, long*, long>)(&HumanTrait.knp);
+            *(nint*)((byte*)data + 1099008) = (nint)(delegate*<long, long*, long>)(&HumanTrait.knq);
+            *(nint*)((byte*)data + 1099064) = (nint)(delegate*<long, long*, long>)(&HumanTrait.knr);
         }
 
         public override object CreateInstance(nuint argument0)
@@ -655,9 +655,9 @@ namespace UnityEngine.Internal.Types
     {
         unsafe public ExposedPropertyTableBinder()
         {
-            nint num = NativeDataTable.data;
-            *(nint*)((byte*)num + 1099176) = (nint)(delegate*<long, long*, long>)(&ClearReferenceValueThunk);
-            *(nint*)((byte*)num + 1099232) = (nint)(delegate*<long, long*, long>)(&SetReferenceValueThunk);
+            nint data = NativeDataTable.data;
+            *(nint*)((byte*)data + 1099176) = (nint)(delegate*<long, long*, long>)(&ClearReferenceValueThunk);
+            *(nint*)((byte*)data + 1099232) = (nint)(delegate*<long, long*, long>)(&SetReferenceValueThunk);
         }
 
         /// <summary>
@@ -699,9 +699,9 @@ namespace UnityEngine.Internal.Types
     {
         unsafe public LogHandlerBinder()
         {
-            nint num = NativeDataTable.data;
-            *(nint*)((byte*)num + 1099288) = (nint)(delegate*<long, long*, long>)(&LogExceptionThunk);
-            *(nint*)((byte*)num + 1099344) = (nint)(delegate*<long, long*, long>)(&LogFormatThunk);
+            nint data = NativeDataTable.data;
+            *(nint*)((byte*)data + 1099288) = (nint)(delegate*<long, long*, long>)(&LogExceptionThunk);
+            *(nint*)((byte*)data + 1099344) = (nint)(delegate*<long, long*, long>)(&LogFormatThunk);
         }
 
         /// <summary>

@@ -963,30 +963,30 @@ namespace UnityEngine.Internal.Types
             // the highest offset written in this file, plus one pointer, before any constructor
             // here runs. Each write stores only a pointer-sized value at base plus offset and
             // leaves the rest of its 56-wide stride as it was.
-            var _ = NativeDataTable.data;
-            *(nint*)(_ + 638296) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sup;
-            *(nint*)(_ + 638352) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.suq;
-            *(nint*)(_ + 638408) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sur;
-            *(nint*)(_ + 638464) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sus;
-            *(nint*)(_ + 638520) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sut;
-            *(nint*)(_ + 638576) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.suu;
-            *(nint*)(_ + 638632) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.suv;
-            *(nint*)(_ + 638688) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.suw;
-            *(nint*)(_ + 638744) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sux;
-            *(nint*)(_ + 638800) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.suy;
-            *(nint*)(_ + 638856) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.suz;
-            *(nint*)(_ + 638912) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sva;
-            *(nint*)(_ + 638968) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svb;
-            *(nint*)(_ + 639024) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svc;
-            *(nint*)(_ + 639080) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svd;
-            *(nint*)(_ + 639136) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sve;
-            *(nint*)(_ + 639192) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svf;
-            *(nint*)(_ + 639248) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svg;
-            *(nint*)(_ + 639304) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svh;
-            *(nint*)(_ + 639360) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svi;
-            *(nint*)(_ + 639416) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svj;
-            *(nint*)(_ + 639472) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svk;
-            *(nint*)(_ + 639528) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svl;
+            var data = NativeDataTable.data;
+            *(nint*)(data + 638296) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sup;
+            *(nint*)(data + 638352) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.suq;
+            *(nint*)(data + 638408) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sur;
+            *(nint*)(data + 638464) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sus;
+            *(nint*)(data + 638520) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sut;
+            *(nint*)(data + 638576) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.suu;
+            *(nint*)(data + 638632) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.suv;
+            *(nint*)(data + 638688) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.suw;
+            *(nint*)(data + 638744) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sux;
+            *(nint*)(data + 638800) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.suy;
+            *(nint*)(data + 638856) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.suz;
+            *(nint*)(data + 638912) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sva;
+            *(nint*)(data + 638968) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svb;
+            *(nint*)(data + 639024) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svc;
+            *(nint*)(data + 639080) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svd;
+            *(nint*)(data + 639136) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sve;
+            *(nint*)(data + 639192) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svf;
+            *(nint*)(data + 639248) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svg;
+            *(nint*)(data + 639304) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svh;
+            *(nint*)(data + 639360) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svi;
+            *(nint*)(data + 639416) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svj;
+            *(nint*)(data + 639472) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svk;
+            *(nint*)(data + 639528) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svl;
         }
     }
     /// <summary>
@@ -1012,63 +1012,63 @@ namespace UnityEngine.Internal.Types
             // positions relative to this class's range. Moving an entry therefore means changing
             // its literal here and checking that no other class in the file writes the same
             // number.
-            var _ = NativeDataTable.data;
-            *(nint*)(_ + 639584) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svm;
-            *(nint*)(_ + 639640) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svn;
-            *(nint*)(_ + 639696) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svo;
-            *(nint*)(_ + 639752) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svp;
-            *(nint*)(_ + 639808) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svq;
-            *(nint*)(_ + 639864) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svr;
-            *(nint*)(_ + 639920) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svs;
-            *(nint*)(_ + 639976) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svt;
-            *(nint*)(_ + 640032) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svu;
-            *(nint*)(_ + 640088) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svv;
-            *(nint*)(_ + 640144) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svw;
-            *(nint*)(_ + 640200) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svx;
-            *(nint*)(_ + 640256) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svy;
-            *(nint*)(_ + 640312) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svz;
-            *(nint*)(_ + 640368) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swa;
-            *(nint*)(_ + 640424) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swb;
-            *(nint*)(_ + 640480) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swc;
-            *(nint*)(_ + 640536) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swd;
-            *(nint*)(_ + 640592) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swe;
-            *(nint*)(_ + 640648) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swf;
-            *(nint*)(_ + 640704) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swg;
-            *(nint*)(_ + 640760) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swh;
-            *(nint*)(_ + 640816) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swi;
-            *(nint*)(_ + 640872) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swj;
-            *(nint*)(_ + 640928) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swk;
-            *(nint*)(_ + 640984) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swl;
-            *(nint*)(_ + 641040) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swm;
-            *(nint*)(_ + 641096) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swn;
-            *(nint*)(_ + 641152) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swo;
-            *(nint*)(_ + 641208) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swp;
-            *(nint*)(_ + 641264) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swq;
-            *(nint*)(_ + 641320) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swr;
-            *(nint*)(_ + 641376) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sws;
-            *(nint*)(_ + 641432) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swt;
-            *(nint*)(_ + 641488) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swu;
-            *(nint*)(_ + 641544) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swv;
-            *(nint*)(_ + 641600) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sww;
-            *(nint*)(_ + 641656) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swx;
-            *(nint*)(_ + 641712) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swy;
-            *(nint*)(_ + 641768) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swz;
-            *(nint*)(_ + 641824) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxa;
-            *(nint*)(_ + 641880) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxb;
-            *(nint*)(_ + 641936) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxc;
-            *(nint*)(_ + 641992) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxd;
-            *(nint*)(_ + 642048) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxe;
-            *(nint*)(_ + 642104) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxf;
-            *(nint*)(_ + 642160) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxg;
-            *(nint*)(_ + 642216) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxh;
-            *(nint*)(_ + 642272) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxi;
-            *(nint*)(_ + 642328) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxj;
-            *(nint*)(_ + 642384) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxk;
-            *(nint*)(_ + 642440) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxl;
-            *(nint*)(_ + 642496) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxm;
-            *(nint*)(_ + 642552) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxn;
-            *(nint*)(_ + 642608) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxo;
-            *(nint*)(_ + 642664) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxp;
+            var data = NativeDataTable.data;
+            *(nint*)(data + 639584) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svm;
+            *(nint*)(data + 639640) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svn;
+            *(nint*)(data + 639696) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svo;
+            *(nint*)(data + 639752) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svp;
+            *(nint*)(data + 639808) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svq;
+            *(nint*)(data + 639864) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svr;
+            *(nint*)(data + 639920) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svs;
+            *(nint*)(data + 639976) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svt;
+            *(nint*)(data + 640032) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svu;
+            *(nint*)(data + 640088) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svv;
+            *(nint*)(data + 640144) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svw;
+            *(nint*)(data + 640200) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svx;
+            *(nint*)(data + 640256) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svy;
+            *(nint*)(data + 640312) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.svz;
+            *(nint*)(data + 640368) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swa;
+            *(nint*)(data + 640424) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swb;
+            *(nint*)(data + 640480) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swc;
+            *(nint*)(data + 640536) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swd;
+            *(nint*)(data + 640592) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swe;
+            *(nint*)(data + 640648) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swf;
+            *(nint*)(data + 640704) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swg;
+            *(nint*)(data + 640760) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swh;
+            *(nint*)(data + 640816) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swi;
+            *(nint*)(data + 640872) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swj;
+            *(nint*)(data + 640928) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swk;
+            *(nint*)(data + 640984) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swl;
+            *(nint*)(data + 641040) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swm;
+            *(nint*)(data + 641096) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swn;
+            *(nint*)(data + 641152) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swo;
+            *(nint*)(data + 641208) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swp;
+            *(nint*)(data + 641264) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swq;
+            *(nint*)(data + 641320) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swr;
+            *(nint*)(data + 641376) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sws;
+            *(nint*)(data + 641432) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swt;
+            *(nint*)(data + 641488) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swu;
+            *(nint*)(data + 641544) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swv;
+            *(nint*)(data + 641600) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sww;
+            *(nint*)(data + 641656) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swx;
+            *(nint*)(data + 641712) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swy;
+            *(nint*)(data + 641768) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.swz;
+            *(nint*)(data + 641824) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxa;
+            *(nint*)(data + 641880) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxb;
+            *(nint*)(data + 641936) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxc;
+            *(nint*)(data + 641992) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxd;
+            *(nint*)(data + 642048) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxe;
+            *(nint*)(data + 642104) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxf;
+            *(nint*)(data + 642160) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxg;
+            *(nint*)(data + 642216) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxh;
+            *(nint*)(data + 642272) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxi;
+            *(nint*)(data + 642328) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxj;
+            *(nint*)(data + 642384) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxk;
+            *(nint*)(data + 642440) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxl;
+            *(nint*)(data + 642496) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxm;
+            *(nint*)(data + 642552) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxn;
+            *(nint*)(data + 642608) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxo;
+            *(nint*)(data + 642664) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxp;
         }
     }
     /// <summary>
@@ -1088,17 +1088,17 @@ namespace UnityEngine.Internal.Types
         public SecondaryCallbackTable() {
             // The same cached-base pattern. With a single read, all ten stores use the same base
             // even if NativeDataTable.data is reassigned elsewhere while this constructor runs.
-            var _ = NativeDataTable.data;
-            *(nint*)(_ + 642720) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxq;
-            *(nint*)(_ + 642776) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxr;
-            *(nint*)(_ + 642832) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxs;
-            *(nint*)(_ + 642888) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxt;
-            *(nint*)(_ + 642944) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxu;
-            *(nint*)(_ + 643000) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxv;
-            *(nint*)(_ + 643056) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxw;
-            *(nint*)(_ + 643112) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxx;
-            *(nint*)(_ + 643168) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxy;
-            *(nint*)(_ + 643224) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxz;
+            var data = NativeDataTable.data;
+            *(nint*)(data + 642720) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxq;
+            *(nint*)(data + 642776) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxr;
+            *(nint*)(data + 642832) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxs;
+            *(nint*)(data + 642888) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxt;
+            *(nint*)(data + 642944) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxu;
+            *(nint*)(data + 643000) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxv;
+            *(nint*)(data + 643056) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxw;
+            *(nint*)(data + 643112) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxx;
+            *(nint*)(data + 643168) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxy;
+            *(nint*)(data + 643224) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sxz;
         }
     }
     /// <summary>
@@ -1111,22 +1111,22 @@ namespace UnityEngine.Internal.Types
             // Base read once as in the other multi-entry writers. Each of the fifteen stores
             // replaces whatever pointer-sized value was at its offset, so constructing this class
             // again just rewrites the same addresses.
-            var _ = NativeDataTable.data;
-            *(nint*)(_ + 643280) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sya;
-            *(nint*)(_ + 643336) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syb;
-            *(nint*)(_ + 643392) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syc;
-            *(nint*)(_ + 643448) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syd;
-            *(nint*)(_ + 643504) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sye;
-            *(nint*)(_ + 643560) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syf;
-            *(nint*)(_ + 643616) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syg;
-            *(nint*)(_ + 643672) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syh;
-            *(nint*)(_ + 643728) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syi;
-            *(nint*)(_ + 643784) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syj;
-            *(nint*)(_ + 643840) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syk;
-            *(nint*)(_ + 643896) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syl;
-            *(nint*)(_ + 643952) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sym;
-            *(nint*)(_ + 644008) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syn;
-            *(nint*)(_ + 644064) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syo;
+            var data = NativeDataTable.data;
+            *(nint*)(data + 643280) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sya;
+            *(nint*)(data + 643336) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syb;
+            *(nint*)(data + 643392) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syc;
+            *(nint*)(data + 643448) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syd;
+            *(nint*)(data + 643504) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sye;
+            *(nint*)(data + 643560) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syf;
+            *(nint*)(data + 643616) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syg;
+            *(nint*)(data + 643672) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syh;
+            *(nint*)(data + 643728) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syi;
+            *(nint*)(data + 643784) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syj;
+            *(nint*)(data + 643840) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syk;
+            *(nint*)(data + 643896) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syl;
+            *(nint*)(data + 643952) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sym;
+            *(nint*)(data + 644008) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syn;
+            *(nint*)(data + 644064) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syo;
         }
     }
     /// <summary>
@@ -1177,12 +1177,12 @@ namespace UnityEngine.Internal.Types
             // Base cached for the five writes that follow. As everywhere in this file, each target
             // is NativeCallbackExports' static method, stored as a raw nint rather than as a
             // delegate object.
-            var _ = NativeDataTable.data;
-            *(nint*)(_ + 644120) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syp;
-            *(nint*)(_ + 644176) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syq;
-            *(nint*)(_ + 644232) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syr;
-            *(nint*)(_ + 644288) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sys;
-            *(nint*)(_ + 644344) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syt;
+            var data = NativeDataTable.data;
+            *(nint*)(data + 644120) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syp;
+            *(nint*)(data + 644176) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syq;
+            *(nint*)(data + 644232) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syr;
+            *(nint*)(data + 644288) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sys;
+            *(nint*)(data + 644344) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syt;
         }
     }
     /// <summary>
@@ -1193,11 +1193,11 @@ namespace UnityEngine.Internal.Types
     public sealed class QuartetCallbackTable : ObjectFactory {
         unsafe
         public QuartetCallbackTable() {
-            var _ = NativeDataTable.data;
-            *(nint*)(_ + 644400) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syu;
-            *(nint*)(_ + 644456) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syv;
-            *(nint*)(_ + 644512) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syw;
-            *(nint*)(_ + 644568) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syx;
+            var data = NativeDataTable.data;
+            *(nint*)(data + 644400) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syu;
+            *(nint*)(data + 644456) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syv;
+            *(nint*)(data + 644512) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syw;
+            *(nint*)(data + 644568) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syx;
         }
     }
     /// <summary>
@@ -1287,21 +1287,21 @@ namespace UnityEngine.Internal.Types
             // Base cached for fourteen stores. This constructor and TetradecaCallbackTable's are
             // the file's two 14-entry writers, and their ranges are far apart (644680 and 647368
             // are the starts).
-            var _ = NativeDataTable.data;
-            *(nint*)(_ + 644680) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syz;
-            *(nint*)(_ + 644736) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sza;
-            *(nint*)(_ + 644792) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szb;
-            *(nint*)(_ + 644848) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szc;
-            *(nint*)(_ + 644904) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szd;
-            *(nint*)(_ + 644960) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sze;
-            *(nint*)(_ + 645016) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szf;
-            *(nint*)(_ + 645072) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szg;
-            *(nint*)(_ + 645128) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szh;
-            *(nint*)(_ + 645184) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szi;
-            *(nint*)(_ + 645240) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szj;
-            *(nint*)(_ + 645296) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szk;
-            *(nint*)(_ + 645352) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szl;
-            *(nint*)(_ + 645408) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szm;
+            var data = NativeDataTable.data;
+            *(nint*)(data + 644680) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.syz;
+            *(nint*)(data + 644736) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sza;
+            *(nint*)(data + 644792) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szb;
+            *(nint*)(data + 644848) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szc;
+            *(nint*)(data + 644904) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szd;
+            *(nint*)(data + 644960) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.sze;
+            *(nint*)(data + 645016) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szf;
+            *(nint*)(data + 645072) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szg;
+            *(nint*)(data + 645128) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szh;
+            *(nint*)(data + 645184) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szi;
+            *(nint*)(data + 645240) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szj;
+            *(nint*)(data + 645296) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szk;
+            *(nint*)(data + 645352) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szl;
+            *(nint*)(data + 645408) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szm;
         }
     }
     /// <summary>
@@ -1415,11 +1415,11 @@ namespace UnityEngine.Internal.Types
         public QuartetCallbackTableB() {
             // Cached base for four stores. As with every writer here, a null or too-short block
             // behind NativeDataTable.data is not detected, and the stores go straight to memory.
-            var _ = NativeDataTable.data;
-            *(nint*)(_ + 645632) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szq;
-            *(nint*)(_ + 645688) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szr;
-            *(nint*)(_ + 645744) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szs;
-            *(nint*)(_ + 645800) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szt;
+            var data = NativeDataTable.data;
+            *(nint*)(data + 645632) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szq;
+            *(nint*)(data + 645688) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szr;
+            *(nint*)(data + 645744) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szs;
+            *(nint*)(data + 645800) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szt;
         }
     }
     /// <summary>
@@ -1437,11 +1437,11 @@ namespace UnityEngine.Internal.Types
         public QuartetCallbackTableC() {
             // Same single read of the base; the four offsets below continue the shared stride of
             // 56 without a break.
-            var _ = NativeDataTable.data;
-            *(nint*)(_ + 645856) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szu;
-            *(nint*)(_ + 645912) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szv;
-            *(nint*)(_ + 645968) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szw;
-            *(nint*)(_ + 646024) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szx;
+            var data = NativeDataTable.data;
+            *(nint*)(data + 645856) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szu;
+            *(nint*)(data + 645912) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szv;
+            *(nint*)(data + 645968) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szw;
+            *(nint*)(data + 646024) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szx;
         }
     }
     /// <summary>
@@ -1462,11 +1462,11 @@ namespace UnityEngine.Internal.Types
         public QuartetCallbackTableD() {
             // Base cached once. The stored values are method addresses fixed for the process, so
             // the same constructor always produces the same four entries.
-            var _ = NativeDataTable.data;
-            *(nint*)(_ + 646080) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szy;
-            *(nint*)(_ + 646136) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szz;
-            *(nint*)(_ + 646192) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.taa;
-            *(nint*)(_ + 646248) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tab;
+            var data = NativeDataTable.data;
+            *(nint*)(data + 646080) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szy;
+            *(nint*)(data + 646136) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.szz;
+            *(nint*)(data + 646192) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.taa;
+            *(nint*)(data + 646248) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tab;
         }
     }
     /// <summary>
@@ -1484,12 +1484,12 @@ namespace UnityEngine.Internal.Types
         public QuintetCallbackTableB() {
             // Cached base for five stores. Which exported method goes into which entry is fixed
             // only by pairing each offset with the method named on the same line.
-            var _ = NativeDataTable.data;
-            *(nint*)(_ + 646304) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tac;
-            *(nint*)(_ + 646360) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tad;
-            *(nint*)(_ + 646416) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tae;
-            *(nint*)(_ + 646472) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.taf;
-            *(nint*)(_ + 646528) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tah;
+            var data = NativeDataTable.data;
+            *(nint*)(data + 646304) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tac;
+            *(nint*)(data + 646360) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tad;
+            *(nint*)(data + 646416) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tae;
+            *(nint*)(data + 646472) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.taf;
+            *(nint*)(data + 646528) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tah;
         }
     }
     /// <summary>
@@ -1546,13 +1546,13 @@ namespace UnityEngine.Internal.Types
         public SextetCallbackTable() {
             // Base read once for six stores. None of these reads from the block first, so whatever
             // the entries held before is simply overwritten.
-            var _ = NativeDataTable.data;
-            *(nint*)(_ + 646584) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tai;
-            *(nint*)(_ + 646640) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.taj;
-            *(nint*)(_ + 646696) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tak;
-            *(nint*)(_ + 646752) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tal;
-            *(nint*)(_ + 646808) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tam;
-            *(nint*)(_ + 646864) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tan;
+            var data = NativeDataTable.data;
+            *(nint*)(data + 646584) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tai;
+            *(nint*)(data + 646640) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.taj;
+            *(nint*)(data + 646696) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tak;
+            *(nint*)(data + 646752) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tal;
+            *(nint*)(data + 646808) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tam;
+            *(nint*)(data + 646864) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tan;
         }
     }
     /// <summary>
@@ -1569,9 +1569,9 @@ namespace UnityEngine.Internal.Types
         public DuetCallbackTableA() {
             // Caches the base even for two writes, unlike the single-entry classes. Either way
             // each store goes to NativeDataTable.data plus its literal offset.
-            var _ = NativeDataTable.data;
-            *(nint*)(_ + 646920) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tao;
-            *(nint*)(_ + 646976) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tap;
+            var data = NativeDataTable.data;
+            *(nint*)(data + 646920) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tao;
+            *(nint*)(data + 646976) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tap;
         }
     }
     /// <summary>
@@ -1583,9 +1583,9 @@ namespace UnityEngine.Internal.Types
             // Same cached-base pattern as DuetCallbackTableA. The two ranges are adjacent but
             // disjoint, so the order in which the two classes are constructed does not change the
             // result.
-            var _ = NativeDataTable.data;
-            *(nint*)(_ + 647032) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.taq;
-            *(nint*)(_ + 647088) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tar;
+            var data = NativeDataTable.data;
+            *(nint*)(data + 647032) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.taq;
+            *(nint*)(data + 647088) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tar;
         }
     }
     /// <summary>
@@ -1596,11 +1596,11 @@ namespace UnityEngine.Internal.Types
         public QuartetCallbackTableE() {
             // Base cached for four stores, continuing the stride of 56 from DuetCallbackTableB's
             // last entry at 647088.
-            var _ = NativeDataTable.data;
-            *(nint*)(_ + 647144) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tas;
-            *(nint*)(_ + 647200) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tat;
-            *(nint*)(_ + 647256) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tau;
-            *(nint*)(_ + 647312) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tav;
+            var data = NativeDataTable.data;
+            *(nint*)(data + 647144) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tas;
+            *(nint*)(data + 647200) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tat;
+            *(nint*)(data + 647256) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tau;
+            *(nint*)(data + 647312) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tav;
         }
     }
     /// <summary>
@@ -1620,21 +1620,21 @@ namespace UnityEngine.Internal.Types
         public TetradecaCallbackTable() {
             // Cached base for the final fourteen stores. Together with all earlier writers, this
             // completes 176 entries, the count given by (648096 − 638296) / 56 + 1.
-            var _ = NativeDataTable.data;
-            *(nint*)(_ + 647368) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.taw;
-            *(nint*)(_ + 647424) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tax;
-            *(nint*)(_ + 647480) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tay;
-            *(nint*)(_ + 647536) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.taz;
-            *(nint*)(_ + 647592) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tba;
-            *(nint*)(_ + 647648) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tbb;
-            *(nint*)(_ + 647704) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tbc;
-            *(nint*)(_ + 647760) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tbd;
-            *(nint*)(_ + 647816) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tbe;
-            *(nint*)(_ + 647872) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tbf;
-            *(nint*)(_ + 647928) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tbg;
-            *(nint*)(_ + 647984) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tbh;
-            *(nint*)(_ + 648040) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tbi;
-            *(nint*)(_ + 648096) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tbj;
+            var data = NativeDataTable.data;
+            *(nint*)(data + 647368) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.taw;
+            *(nint*)(data + 647424) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tax;
+            *(nint*)(data + 647480) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tay;
+            *(nint*)(data + 647536) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.taz;
+            *(nint*)(data + 647592) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tba;
+            *(nint*)(data + 647648) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tbb;
+            *(nint*)(data + 647704) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tbc;
+            *(nint*)(data + 647760) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tbd;
+            *(nint*)(data + 647816) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tbe;
+            *(nint*)(data + 647872) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tbf;
+            *(nint*)(data + 647928) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tbg;
+            *(nint*)(data + 647984) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tbh;
+            *(nint*)(data + 648040) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tbi;
+            *(nint*)(data + 648096) = (nint)(delegate*<long, long*, long>)&NativeCallbackExports.tbj;
         }
     }
     /// <summary>

@@ -726,7 +726,7 @@ namespace UnityEngine.Internal.Types
         /// </summary>
         public static unsafe long LogFormatThunk(long instance, long* args)
         {
-            ((ILogHandler)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).LogFormat((LogType)(*(int*)args), (Object)WinRTBridge.GCHandledObjects.GCHandleToObject(args[1]), System.Runtime.InteropServices.Marshal.PtrToStringUni(*(nint*)((byte*)args + 16)), (object[])(object)WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*(long*)((byte*)args + 24)));
+            ((ILogHandler)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).LogFormat((LogType)(*(int*)args), (Object)WinRTBridge.GCHandledObjects.GCHandleToObject(args[1]), System.Runtime.InteropServices.Marshal.PtrToStringUni(*(nint*)((byte*)args + 16)), (object[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*(long*)((byte*)args + 24)));
             // Returns -1 because LogFormat has no result.
             return -1;
         }

@@ -114,28 +114,24 @@ public sealed class GUISettings : IUnitySerializable
     /// </summary>
     public unsafe void Unity_NamedSerialize(int depth, bool cloningObject)
     {
-        fixed (byte* __structLocalsData = &UnityEngine.Internal.aw.qlj[0])
+        fixed (byte* names = &UnityEngine.Internal.aw.qlj[0])
         {
-            UnityEngine.Serialization.SerializedNamedStateWriter.Instance.WriteBoolean(this.m_DoubleClickSelectsWord, (IntPtr)(__structLocalsData + 306));
+            UnityEngine.Serialization.SerializedNamedStateWriter.Instance.WriteBoolean(this.m_DoubleClickSelectsWord, (IntPtr)(names + 306));
             UnityEngine.Serialization.SerializedNamedStateWriter.Instance.Align();
-            UnityEngine.Serialization.SerializedNamedStateWriter.Instance.WriteBoolean(this.m_TripleClickSelectsLine, (IntPtr)(__structLocalsData + 331));
+            UnityEngine.Serialization.SerializedNamedStateWriter.Instance.WriteBoolean(this.m_TripleClickSelectsLine, (IntPtr)(names + 331));
             UnityEngine.Serialization.SerializedNamedStateWriter.Instance.Align();
             if (depth <= 7)
             {
-                // The ref local aliases the field itself, so the struct's method works on the
-                // stored colour.
-                ref UnityEngine.Color __local_m_CursorColor = ref this.m_CursorColor;
-                UnityEngine.Serialization.SerializedNamedStateWriter.Instance.BeginMetaGroup((IntPtr)(__structLocalsData + 356));
-                __local_m_CursorColor.Unity_NamedSerialize(depth + 1, cloningObject);
+                UnityEngine.Serialization.SerializedNamedStateWriter.Instance.BeginMetaGroup((IntPtr)(names + 356));
+                this.m_CursorColor.Unity_NamedSerialize(depth + 1, cloningObject);
                 UnityEngine.Serialization.SerializedNamedStateWriter.Instance.EndMetaGroup();
             }
             UnityEngine.Serialization.SerializedNamedStateWriter.Instance.Align();
-            UnityEngine.Serialization.SerializedNamedStateWriter.Instance.WriteSingle(this.m_CursorFlashSpeed, (IntPtr)(__structLocalsData + 370));
+            UnityEngine.Serialization.SerializedNamedStateWriter.Instance.WriteSingle(this.m_CursorFlashSpeed, (IntPtr)(names + 370));
             if (depth <= 7)
             {
-                ref UnityEngine.Color __local_m_SelectionColor = ref this.m_SelectionColor;
-                UnityEngine.Serialization.SerializedNamedStateWriter.Instance.BeginMetaGroup((IntPtr)(__structLocalsData + 389));
-                __local_m_SelectionColor.Unity_NamedSerialize(depth + 1, cloningObject);
+                UnityEngine.Serialization.SerializedNamedStateWriter.Instance.BeginMetaGroup((IntPtr)(names + 389));
+                this.m_SelectionColor.Unity_NamedSerialize(depth + 1, cloningObject);
                 UnityEngine.Serialization.SerializedNamedStateWriter.Instance.EndMetaGroup();
             }
             UnityEngine.Serialization.SerializedNamedStateWriter.Instance.Align();
@@ -147,28 +143,24 @@ public sealed class GUISettings : IUnitySerializable
     /// </summary>
     public unsafe void Unity_NamedDeserialize(int depth, bool cloningObject)
     {
-        fixed (byte* __structLocalsData = &UnityEngine.Internal.aw.qlj[0])
+        fixed (byte* names = &UnityEngine.Internal.aw.qlj[0])
         {
-            this.m_DoubleClickSelectsWord = UnityEngine.Serialization.SerializedNamedStateReader.Instance.ReadBoolean((IntPtr)(__structLocalsData + 306));
+            this.m_DoubleClickSelectsWord = UnityEngine.Serialization.SerializedNamedStateReader.Instance.ReadBoolean((IntPtr)(names + 306));
             UnityEngine.Serialization.SerializedNamedStateReader.Instance.Align();
-            this.m_TripleClickSelectsLine = UnityEngine.Serialization.SerializedNamedStateReader.Instance.ReadBoolean((IntPtr)(__structLocalsData + 331));
+            this.m_TripleClickSelectsLine = UnityEngine.Serialization.SerializedNamedStateReader.Instance.ReadBoolean((IntPtr)(names + 331));
             UnityEngine.Serialization.SerializedNamedStateReader.Instance.Align();
             if (depth <= 7)
             {
-                // Through the ref local, the values read into the colour land in m_CursorColor and
-                // not in a copy.
-                ref UnityEngine.Color __local_m_CursorColor = ref this.m_CursorColor;
-                UnityEngine.Serialization.SerializedNamedStateReader.Instance.BeginMetaGroup((IntPtr)(__structLocalsData + 356));
-                __local_m_CursorColor.Unity_NamedDeserialize(depth + 1, cloningObject);
+                UnityEngine.Serialization.SerializedNamedStateReader.Instance.BeginMetaGroup((IntPtr)(names + 356));
+                this.m_CursorColor.Unity_NamedDeserialize(depth + 1, cloningObject);
                 UnityEngine.Serialization.SerializedNamedStateReader.Instance.EndMetaGroup();
             }
             UnityEngine.Serialization.SerializedNamedStateReader.Instance.Align();
-            this.m_CursorFlashSpeed = UnityEngine.Serialization.SerializedNamedStateReader.Instance.ReadSingle((IntPtr)(__structLocalsData + 370));
+            this.m_CursorFlashSpeed = UnityEngine.Serialization.SerializedNamedStateReader.Instance.ReadSingle((IntPtr)(names + 370));
             if (depth <= 7)
             {
-                ref UnityEngine.Color __local_m_SelectionColor = ref this.m_SelectionColor;
-                UnityEngine.Serialization.SerializedNamedStateReader.Instance.BeginMetaGroup((IntPtr)(__structLocalsData + 389));
-                __local_m_SelectionColor.Unity_NamedDeserialize(depth + 1, cloningObject);
+                UnityEngine.Serialization.SerializedNamedStateReader.Instance.BeginMetaGroup((IntPtr)(names + 389));
+                this.m_SelectionColor.Unity_NamedDeserialize(depth + 1, cloningObject);
                 UnityEngine.Serialization.SerializedNamedStateReader.Instance.EndMetaGroup();
             }
             UnityEngine.Serialization.SerializedNamedStateReader.Instance.Align();
@@ -224,7 +216,7 @@ public sealed class GUISettings : IUnitySerializable
     public unsafe static long ExportSetCursorColor(long instance, long* args)
     {
         GUISettings settings = (GUISettings)GCHandledObjects.GCHandleToObject(instance);
-        settings.cursorColor = *(UnityEngine.Color*)(void*)(*(IntPtr*)args);
+        settings.cursorColor = *(UnityEngine.Color*)(*(IntPtr*)args);
         return -1L;
     }
     /// <summary>
@@ -250,7 +242,7 @@ public sealed class GUISettings : IUnitySerializable
     public unsafe static long ExportSetSelectionColor(long instance, long* args)
     {
         GUISettings settings = (GUISettings)GCHandledObjects.GCHandleToObject(instance);
-        settings.selectionColor = *(UnityEngine.Color*)(void*)(*(IntPtr*)args);
+        settings.selectionColor = *(UnityEngine.Color*)(*(IntPtr*)args);
         return -1L;
     }
     public unsafe static long ExportSetTripleClickSelectsLine(long instance, long* args)

@@ -59,19 +59,19 @@ namespace UnityEngine
 			{
 				throw new ArgumentNullException("layerNames");
 			}
-			int num = 0;
+			int mask = 0;
 			// Each found layer n sets bit n, so layers 0 and 3 give 1 | 8 = 9.
 			foreach (string layerName in layerNames)
 			{
-				int num2 = LayerMask.NameToLayer(layerName);
+				int layer = LayerMask.NameToLayer(layerName);
 				// A result of -1 is skipped, so unknown names leave the mask unchanged rather than
 				// failing.
-				if (num2 != -1)
+				if (layer != -1)
 				{
-					num |= 1 << num2;
+					mask |= 1 << layer;
 				}
 			}
-			return num;
+			return mask;
 		}
 
 		public LayerMask(IUnitySerializable self)
@@ -81,14 +81,12 @@ namespace UnityEngine
 
 		public void Unity_Serialize(int depth, bool cloningObject)
 		{
-			var stateWriter = SerializedStateWriter.Instance;
-			stateWriter.WriteInt32(this.m_Mask);
+			SerializedStateWriter.Instance.WriteInt32(this.m_Mask);
 		}
 
 		public void Unity_Deserialize(int depth, bool cloningObject)
 		{
-			var stateReader = SerializedStateReader.Instance;
-			m_Mask = stateReader.ReadInt32();
+			m_Mask = SerializedStateReader.Instance.ReadInt32();
 		}
 
 		/// <summary>
@@ -105,8 +103,7 @@ namespace UnityEngine
 			// pointer.
 			fixed (byte* name = &SerializedFieldNames.Mask[0])
 			{
-				var stateWriter = SerializedNamedStateWriter.Instance;
-				stateWriter.WriteInt32(this.m_Mask, (IntPtr)name);
+				SerializedNamedStateWriter.Instance.WriteInt32(this.m_Mask, (IntPtr)name);
 			}
 		}
 
@@ -114,8 +111,7 @@ namespace UnityEngine
 		{
 			fixed (byte* name = &SerializedFieldNames.Mask[0])
 			{
-				var stateReader = SerializedNamedStateReader.Instance;
-				m_Mask = stateReader.ReadInt32((IntPtr)name);
+				m_Mask = SerializedNamedStateReader.Instance.ReadInt32((IntPtr)name);
 			}
 		}
 
@@ -144,7 +140,7 @@ namespace UnityEngine
 		public static unsafe long InvokeToInt(long instance, long* args)
 		{
 			// Here the first slot is a pointer to a LayerMask, not the mask value itself.
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle((int)((UnityEngine.LayerMask*)args[0])->m_Mask);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((UnityEngine.LayerMask*)args[0])->m_Mask);
 		}
 	}
 }

@@ -502,9 +502,9 @@ namespace UnityEngine.Internal.Types
     /// Registers the four ParticleTrailsModule callbacks hns to hnv at 893656 to 893824. This run
     /// starts just past the last MatchInfoDirectConnectSnapshot slot at 893600 (893600 + 56).
     /// </summary>
-    public sealed class ParticleSubEmittersModuleFactory : ObjectFactory
+    public sealed class ParticleTrailsModuleFactory : ObjectFactory
     {
-        public unsafe ParticleSubEmittersModuleFactory()
+        public unsafe ParticleTrailsModuleFactory()
         {
             var data = NativeDataTable.data;
 
@@ -532,9 +532,9 @@ namespace UnityEngine.Internal.Types
     /// Registers ParticleSubEmitterModule.hni at 893880 and creates ParticleSubEmitterModule
     /// wrappers.
     /// </summary>
-    public sealed class ParticleShapeModuleFactory : ObjectFactory
+    public sealed class ParticleSubEmitterModuleFactory : ObjectFactory
     {
-        public unsafe ParticleShapeModuleFactory()
+        public unsafe ParticleSubEmitterModuleFactory()
         {
             var data = NativeDataTable.data;
 
